@@ -649,7 +649,7 @@ namespace WallSort
                         }
                     }
                 }
-                if ((checkBox_SortResolution.Checked && !success && !checkBox_SortAspect.Checked) || (!success && (checkBoxCustomResolution.Checked || checkBoxCustomResolution2.Checked) && checkBox_SortAspect.Checked))
+                if ((checkBox_SortResolution.Checked && !success && !checkBox_SortAspect.Checked) || (checkBox_SortResolution.Checked && !success && (checkBoxCustomResolution.Checked || checkBoxCustomResolution2.Checked) && checkBox_SortAspect.Checked))
                 {
                     foreach (CheckBoxResolution r in resolution)
                     {
@@ -678,7 +678,7 @@ namespace WallSort
             try
             {
                 string newname = String.Concat(this.sourceDir, "\\", dir, "\\", f.Name);
-                if (!String.Equals(f.FullName.ToString(), newname))
+                if (!String.Equals(f.FullName.ToString(), System.IO.Path.GetFullPath(newname)))
                 {
                     if (!System.IO.File.Exists(newname))
                     {
@@ -781,7 +781,7 @@ namespace WallSort
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            System.Diagnostics.Process.Start("http://sourceforge.net/projects/wallsort/");
+            System.Diagnostics.Process.Start("xdg-open", "http://sourceforge.net/projects/wallsort/");
             this.linkLabel1.LinkVisited = true;
         }
 
