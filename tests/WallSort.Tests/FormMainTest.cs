@@ -87,12 +87,14 @@ namespace WallSort.Tests
             Find<TextBox>("textBoxPath").Text = Walls;
             SetField(Form, "matchesAs", Convert.ToDouble(Find<MaskedTextBox>("maskedTextBox_MatchAs").Text));
             SetField(Form, "matchesRes", Convert.ToInt32(Find<MaskedTextBox>("maskedTextBox_MatchRes").Text));
-            SetField(Form, "sourceDir", new DirectoryInfo(Walls));
+            DirectoryInfo sourceDir = new DirectoryInfo(Find<TextBox>("textBoxPath").Text);
+            SetField(Form, "sourceDir", sourceDir);
             SetField(Form, "imageFiles", new List<FileInfo>());
+            string depthText = Find<ComboBox>("comboBox_Depth").Text;
             int depth = 100;
-            if (Find<ComboBox>("comboBox_Depth").Text != "All Files")
-                Int32.TryParse(Find<ComboBox>("comboBox_Depth").Text, out depth);
-            Call(Form, "GetAllImageFiles", new DirectoryInfo(Walls), depth);
+            if (depthText != "All Files")
+                Int32.TryParse(depthText, out depth);
+            Call(Form, "GetAllImageFiles", sourceDir, depth);
             SetField(Form, "total", ((List<FileInfo>)Field(Form, "imageFiles")).Count);
             SetField(Form, "aspects", Form.GetCheckedAspects());
             if (Find<CheckBox>("checkBox_SortResolution").Checked)
