@@ -1000,7 +1000,7 @@ namespace WallSort
         public BackgroundWorker backgroundWorker1;
 
         private string Filename = "settings.xml";
-        private int result = 100;
+        private int depth = 100;
         private CheckBox checkBox_RenDupNFile;
         private TextBox textBoxCustomResolution2Heigth;
         private TextBox textBoxCustomResolution2Width;

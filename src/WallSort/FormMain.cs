@@ -445,7 +445,7 @@ namespace WallSort
                 if (checkBox_DelEmpFolder.Checked)
                 {
                     formProgress.textBoxProgress.Text = Messages.s_BGW_DelEmpty;
-                    DeleteEmptyFolders(sourceDir, this.result);
+                    DeleteEmptyFolders(sourceDir, this.depth);
                     result += "\n" + Messages.s_BGW_FilRenamed + renamed;
                     result += "\n" + Messages.s_BGW_DelEmptyCount + diremoved;
                 }
@@ -475,10 +475,10 @@ namespace WallSort
                 matchesRes = Convert.ToInt32(maskedTextBox_MatchRes.Text);
                 sourceDir = new System.IO.DirectoryInfo(textBoxPath.Text);
                 imageFiles = new System.Collections.Generic.List<System.IO.FileInfo>();
-                result = 100;
+                depth = 100;
                 if (comboBox_Depth.Text != "All Files")
-                    Int32.TryParse(comboBox_Depth.Text, out result);
-                GetAllImageFiles(sourceDir, result);
+                    Int32.TryParse(comboBox_Depth.Text, out depth);
+                GetAllImageFiles(sourceDir, depth);
                 formProgress.progressBar1.Maximum = total = imageFiles.Count;
                 formProgress.progressBar1.Step = 1;
                 copied = current = 0;
@@ -491,7 +491,7 @@ namespace WallSort
                 if (checkBox_DelEmpFolder.Checked && !checkBox_SortAspect.Checked && !checkBox_SortResolution.Checked)
                 {
                     formProgress.textBoxProgress.Text = Messages.s_BGW_DelEmpty;
-                    DeleteEmptyFolders(sourceDir, result);
+                    DeleteEmptyFolders(sourceDir, depth);
                     MessageBox.Show(Messages.s_BGW_DelEmptyCount + diremoved);
                     EnableActiveFormControls();
                     formProgress.Close();
