@@ -368,8 +368,7 @@ namespace WallSort
         private bool CheckByResolution(System.Drawing.Bitmap bit, CheckBoxResolution prop, int matches)
         {
             int difW, difH, difresult;
-            Size s = bit.Size;
-            difW = Math.Abs(s.Width - prop.size.Width);
+            difW = Math.Abs(bit.Size.Width - prop.size.Width);
             difH = Math.Abs(bit.Size.Height - prop.size.Height);
             difresult = difW + difH;
             if (difresult <= matches)
@@ -678,7 +677,7 @@ namespace WallSort
             try
             {
                 string newname = String.Concat(this.sourceDir, "\\", dir, "\\", f.Name);
-                if (!String.Equals(f.FullName.ToString(), System.IO.Path.GetFullPath(newname)))
+                if (!String.Equals(f.FullName, System.IO.Path.GetFullPath(newname)))
                 {
                     if (!System.IO.File.Exists(newname))
                     {
